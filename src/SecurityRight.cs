@@ -1,0 +1,33 @@
+using SelviTor.Interface;
+using System;
+using System.Collections.Generic;
+
+namespace SelviTor
+{
+    /// <summary>
+    /// Security right model carrying only the shared keys and audit fields.
+    /// </summary>
+    public class SecurityRight : IRTModel
+    {
+        public Guid Guid { get; set; }
+        public long Id { get; set; }
+        public Guid Company_Guid { get; set; }
+        public long Company_Id { get; set; }
+        public Guid Location_Guid { get; set; }
+        public long Location_Id { get; set; }
+        public Guid InvGroup_Guid { get; set; }
+        public long InvGroup_Id { get; set; }
+        public DateTime CreatedOn { get; set; }
+        public long CreatedBy { get; set; }
+        public Nullable<DateTime> LastUpdate { get; set; }
+        public long UpdatedBy { get; set; }
+        public long LastUpdateTicks
+        {
+            get
+            {
+                // Ticks of LastUpdate, or 0 when it was never set.
+                return LastUpdate != null ? LastUpdate.GetValueOrDefault().Ticks : 0;
+            }
+        }
+    }
+}

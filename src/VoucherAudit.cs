@@ -1,0 +1,208 @@
+using System;
+using SelviTor.Interface;
+
+namespace SelviTor
+{
+    public class VoucherAudit: IRTModel
+    {
+        /// <summary>
+        /// The columns are named in a different order from the positions that the array constructor
+        /// reads, so a row from this query cannot feed that constructor as it stands.
+        /// </summary>
+        public static string  SELECT_ALL
+        {
+            get
+            {
+                return "SELECT Guid,Company_Id,CreateDate,ModifyDate,VoucherType_Guid,VoucherDoc_Guid,DocId,Employee_Id,Location_Id,Activity,CustomerCode,VoucherState_Guid,RedeemedValue,VoucherBarcode,VoucherNumber,ApprovingManager,ManagerApprovalReq,TransactionNotes,ItemsPurchased,DocNameFull FROM VoucherAudit";
+            }
+        }
+
+        /// <summary>
+        /// The id is formatted straight into the WHERE text; since it is a long, only digits and a
+        /// sign can appear.
+        /// </summary>
+        public static string  SELECT_ALL_BY_COMPANYCODE(long company_Id)
+        {
+            return SELECT_ALL + string.Format(" WHERE Company_Id={0}", company_Id);
+        }
+
+        public static string CREATE_TABLE
+        {
+            get
+            {
+                // The column list names Location_Id twice, once as a bigint and once as
+                // varchar(10), and the primary key is Guid.
+                return
+"SET ANSI_NULLS ON SET QUOTED_IDENTIFIER ON CREATE TABLE [dbo].[VoucherAudit] ([Guid] [uniqueidentifier] NOT NULL, [Id] [bigint]  NOT NULL, [Company_Guid] [uniqueidentifier] NOT NULL, [Company_Id] [bigint]  NOT NULL, [Location_Guid] [uniqueidentifier] NOT NULL, [Location_Id] [bigint]  NOT NULL, [CreatedOn] [datetime] NOT NULL, [LastUpdate] [datetime] NOT NULL, [LastUpdateTicks] [bigint] NOT NULL, [VoucherType_Guid] [uniqueidentifier] NOT NULL, [VoucherDoc_Guid] [uniqueidentifier] NOT NULL, [Employee_Id] [bigint] NOT NULL, [Location_Id] [varchar](10) NOT NULL, [Activity] [varchar] (max) NULL, [CustomerCode] [bigint] NOT NULL, [VoucherState_Guid] [uniqueidentifier] NOT NULL, [RedeemedValue] [decimal](18, 2) NOT NULL, [VoucherBarcode] [varchar] (100) NOT NULL, [VoucherNumber] [varchar] (100) NOT NULL, [ApprovingManager] [bigint] NULL, [ManagerApprovalReq] [bit] NOT NULL, [TransactionNotes] [varchar] (1000) NULL, [ItemsPurchased] [varchar] (max) NOT NULL, [DocNameFull] [varchar] (500) NULL, CONSTRAINT[PK_VoucherAudit] PRIMARY KEY CLUSTERED ([Guid] ASC)WITH(PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON[PRIMARY]) ON[PRIMARY] ";
+            }
+        }
+
+        public static string BuildInsertStatement(VoucherAudit va)
+        {
+            var insertStatement = "INSERT INTO VoucherAudit ()  Values () ";
+
+            return insertStatement;
+        }
+        
+
+
+
+        public static string DROP_TABLE
+        {
+            get
+            {
+                return "DROP TABLE VoucherAudit";
+            }
+        }
+
+        public Guid Guid
+        {
+            get;
+            set;
+        }
+        public long Id { get; set; }
+        public Guid Company_Guid { get; set; }
+        public long Company_Id
+        {
+            get;
+            set;
+        }
+        public Guid Location_Guid { get; set; }
+        public long Location_Id
+        {
+            get;
+            set;
+        }
+        public Guid InvGroup_Guid { get; set; }
+        public long InvGroup_Id { get; set; }
+        public DateTime CreatedOn
+        {
+            get;
+            set;
+        }
+        public long CreatedBy { get; set; }
+        public DateTime? LastUpdate { get; set; }
+        public long UpdatedBy { get; set; }
+        public Guid VoucherType_Guid { get; set; }
+        public Guid VoucherDoc_Guid { get; set; }
+        public long Employee_Id { get; set; }
+        public string Activity
+        {
+            get;
+            set;
+        }
+        public long CustomerCode
+        {
+            get;
+            set;
+        }
+        public Guid VoucherState_Guid { get; set; }
+        public decimal RedeemedValue
+        {
+            get;
+            set;
+        }
+        public string VoucherBarcode
+        {
+            get;
+            set;
+        }
+        public string VoucherNumber { get; set; }
+        public long? ApprovingManager { get; set; }
+        public bool ManagerApprovalReq { get; set; }
+        public string TransactionNotes { get; set; }
+        public string ItemsPurchased { get; set; }
+        public object DocNameFull { get; set; }
+        public long LastUpdateTicks
+        {
+            get
+            {
+                return this.LastUpdate == null ? 0 : this.LastUpdate.Value.Ticks;
+            }
+        }
+
+        public VoucherAudit()
+        {
+
+
+        }
+
+        /// <summary>
+        /// Reads a row by position: 0 to 9 are the shared identity and date columns and 10 to 23
+        /// are the voucher fields.
+        /// </summary>
+        public VoucherAudit(object[] arrayList)
+        {
+            // The identity and date values parsed up to position 9 are never assigned, so Guid,
+            // Id, Company and Location keep their defaults.
+            Guid.TryParse(arrayList[0]?.ToString(), out Guid guid);
+
+            long.TryParse(arrayList[1]?.ToString(), out long id);
+
+            Guid.TryParse(arrayList[2]?.ToString(), out Guid company_Guid);
+
+            long.TryParse(arrayList[3]?.ToString(), out long company_Id);
+
+            Guid.TryParse(arrayList[4]?.ToString(), out Guid location_Guid);
+
+            long.TryParse(arrayList[5]?.ToString(), out long location_Id);
+
+            Guid.TryParse(arrayList[6]?.ToString(), out Guid invGroup_Guid);
+
+            long.TryParse(arrayList[7]?.ToString(), out long invGroup_Id);
+
+            DateTime.TryParse(arrayList[8]?.ToString(), out DateTime createdOn);
+
+            DateTime.TryParse(arrayList[9]?.ToString(), out DateTime lastUpdate);
+
+
+            Guid.TryParse(arrayList[10]?.ToString(), out Guid voucherType_Guid); //VoucherType_Guid
+            this.VoucherType_Guid = voucherType_Guid;
+
+            Guid.TryParse(arrayList[11]?.ToString(), out Guid voucherDoc_Guid); //VoucherDoc_Guid
+            this.VoucherDoc_Guid = voucherDoc_Guid;
+
+            long.TryParse(arrayList[12]?.ToString(), out long employee_Id);
+            this.Employee_Id = employee_Id;
+
+            
+            this.Activity = arrayList[13]?.ToString();
+
+            long.TryParse(arrayList[14]?.ToString(), out long customerCode); //Customer
+            CustomerCode = customerCode;
+
+            Guid.TryParse(arrayList[15]?.ToString(), out Guid voucherState_Guid); //VoucherState
+            this.VoucherState_Guid = voucherState_Guid;
+
+            decimal.TryParse(arrayList[16]?.ToString(), out decimal redeemValue);
+            this.RedeemedValue = redeemValue;
+            // Positions 17, 18 and 20 are read without a null check, so a null cell in any of them
+            // throws a NullReferenceException.
+            this.VoucherBarcode = arrayList[17].ToString();
+            this.VoucherNumber = arrayList[18].ToString();
+
+            // ApprovingManager is left null unless the cell parses as a long.
+            if (long.TryParse(arrayList[19]?.ToString(), out var approvingManager))
+            {
+                this.ApprovingManager = approvingManager;
+            }
+
+            bool.TryParse(arrayList[20].ToString(), out var manReq);
+            this.ManagerApprovalReq = manReq;
+
+            this.TransactionNotes = arrayList[21]?.ToString();
+            this.ItemsPurchased = arrayList[22]?.ToString();
+            // The text is stored in an object-typed property, so it holds either a string or null.
+            this.DocNameFull = arrayList[23]?.ToString();
+        }
+
+
+        /// <summary>
+        /// The Guid renders in its standard hyphenated form inside the quotes.
+        /// </summary>
+        public static string BuildDeleteScript(VoucherAudit audit)
+        {
+            return $"DELETE FROM VoucherAudit Where Guid='{audit.Guid}'";
+        }
+    }
+}
