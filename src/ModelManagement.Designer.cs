@@ -477,5 +477,65 @@ CREATE TABLE [dbo].[LayawayContracts](
                 this["DROP_TABLE_LAYAWAYCONTRACTS"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"SET ANSI_NULLS ON
+SET QUOTED_IDENTIFIER ON
+CREATE TABLE [dbo].[SerialNumbers](
+	[DocKey] [varchar](100) NOT NULL,
+	[Id] [bigint] NOT NULL,
+	[Company_Key] [varchar](100) NOT NULL,
+	[Company_Id] [bigint] NOT NULL,
+	[Location_Key] [varchar](100) NOT NULL,
+	[Location_Id] [bigint] NOT NULL,
+	[InvGroup_Key] [varchar](100) NOT NULL,
+	[InvGroup_Id] [bigint] NOT NULL,
+	[CreatedOn] [datetime] NOT NULL,
+	[CreatedBy] [bigint] NOT NULL,
+	[LastUpdate] [datetime] NULL,
+	[LastUpdateTicks] [bigint] NOT NULL,
+	[UpdatedBy] [bigint] NOT NULL,
+	[InvQty_Key] [varchar](100) NOT NULL,
+	[InvQty_Id] [bigint] NOT NULL,
+	[SN] [varchar](100) NOT NULL,
+	[IsSold] [bit] NOT NULL,
+	[ReceiveDetail_Id] [bigint] NOT NULL,
+	[ItemNum] [bigint] NOT NULL,
+	[Description] [varchar](250) NOT NULL,
+	[ReceiptDetail_Id] [bigint] NOT NULL,
+	[SalesOrderDetail_Id] [bigint] NOT NULL,
+	[TransferItemDetail_Id] [bigint] NOT NULL,
+	[InTransit] [bit] NOT NULL,
+	[ReceiptDetailIdReturn] [bigint] NOT NULL,
+	[Customer_Key] [varchar](100) NOT NULL,
+	[Customer_Id] [bigint] NOT NULL,
+	[ServiceObject_Id] [bigint] NOT NULL,
+	[PIVerifyDate] [datetime] NULL,
+ CONSTRAINT [PK_SerialNumbers] PRIMARY KEY CLUSTERED 
+(
+	[DocKey] ASC
+)WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY]
+) ON [PRIMARY]")]
+        public string CREATE_TABLE_SERIALNUMBERS {
+            get {
+                return ((string)(this["CREATE_TABLE_SERIALNUMBERS"]));
+            }
+            set {
+                this["CREATE_TABLE_SERIALNUMBERS"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("DROP TABLE SERIALNUMBERS")]
+        public string DROP_TABLE_SERIALNUMBERS {
+            get {
+                return ((string)(this["DROP_TABLE_SERIALNUMBERS"]));
+            }
+            set {
+                this["DROP_TABLE_SERIALNUMBERS"] = value;
+            }
+        }
     }
 }

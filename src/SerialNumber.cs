@@ -109,7 +109,7 @@ namespace SelviTor
             }
             catch (Exception ex)
             {
-                logger.HandleExceptionLogging(ex, false);
+                logger.HandleExceptionLogging(ex);
                 return null;
             }
         }

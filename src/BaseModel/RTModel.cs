@@ -7,7 +7,7 @@ namespace SelviTor.BaseModel
     /// Shared base for records, holding the document identity, company, location, inventory group
     /// and audit fields.
     /// </summary>
-    public class RTModel : IRTModel
+    public class RTModel
     {
         public RTModel() { }
         /// <summary>
