@@ -87,8 +87,6 @@ namespace SelviTor
                 // after Create and LastUpdateTicks then returns MinValue ticks, which are 0.
                 DateTime.TryParse(itemArray[9]?.ToString(), out DateTime lastUpdate);
 
-                // CreatedBy is parsed from position 10 but is not copied into the new object, so
-                // it stays 0.
                 long.TryParse(itemArray[10]?.ToString(), out long createdBy);
 
                 string transferNumber = itemArray[11]?.ToString();
@@ -164,6 +162,7 @@ namespace SelviTor
                     Source_InvGroup_Id = source_InvGroup_Id,
                     Dest_InvGroup_Id = dest_InvGroup_Id,
                     CreatedOn = createdOn,
+                    CreatedBy = createdBy,
                     Employee_Id = employee_Id,
                     Freight = freight,
                     IsCancelled = isCancelled,

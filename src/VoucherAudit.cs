@@ -6,14 +6,14 @@ namespace SelviTor
     public class VoucherAudit: IRTModel
     {
         /// <summary>
-        /// The columns are named in a different order from the positions that the array constructor
-        /// reads, so a row from this query cannot feed that constructor as it stands.
+        /// Lists the columns in the positions that the array constructor reads; the table has no
+        /// inventory group columns, so positions 6 and 7 are NULL.
         /// </summary>
         public static string  SELECT_ALL
         {
             get
             {
-                return "SELECT Guid,Company_Id,CreateDate,ModifyDate,VoucherType_Guid,VoucherDoc_Guid,DocId,Employee_Id,Location_Id,Activity,CustomerCode,VoucherState_Guid,RedeemedValue,VoucherBarcode,VoucherNumber,ApprovingManager,ManagerApprovalReq,TransactionNotes,ItemsPurchased,DocNameFull FROM VoucherAudit";
+                return "SELECT Guid,Id,Company_Guid,Company_Id,Location_Guid,Location_Id,NULL AS InvGroup_Guid,NULL AS InvGroup_Id,CreatedOn,LastUpdate,VoucherType_Guid,VoucherDoc_Guid,Employee_Id,Activity,CustomerCode,VoucherState_Guid,RedeemedValue,VoucherBarcode,VoucherNumber,ApprovingManager,ManagerApprovalReq,TransactionNotes,ItemsPurchased,DocNameFull FROM VoucherAudit";
             }
         }
 
@@ -30,16 +30,19 @@ namespace SelviTor
         {
             get
             {
-                // The column list names Location_Id twice, once as a bigint and once as
-                // varchar(10), and the primary key is Guid.
+                // The primary key is Guid.
                 return
-"SET ANSI_NULLS ON SET QUOTED_IDENTIFIER ON CREATE TABLE [dbo].[VoucherAudit] ([Guid] [uniqueidentifier] NOT NULL, [Id] [bigint]  NOT NULL, [Company_Guid] [uniqueidentifier] NOT NULL, [Company_Id] [bigint]  NOT NULL, [Location_Guid] [uniqueidentifier] NOT NULL, [Location_Id] [bigint]  NOT NULL, [CreatedOn] [datetime] NOT NULL, [LastUpdate] [datetime] NOT NULL, [LastUpdateTicks] [bigint] NOT NULL, [VoucherType_Guid] [uniqueidentifier] NOT NULL, [VoucherDoc_Guid] [uniqueidentifier] NOT NULL, [Employee_Id] [bigint] NOT NULL, [Location_Id] [varchar](10) NOT NULL, [Activity] [varchar] (max) NULL, [CustomerCode] [bigint] NOT NULL, [VoucherState_Guid] [uniqueidentifier] NOT NULL, [RedeemedValue] [decimal](18, 2) NOT NULL, [VoucherBarcode] [varchar] (100) NOT NULL, [VoucherNumber] [varchar] (100) NOT NULL, [ApprovingManager] [bigint] NULL, [ManagerApprovalReq] [bit] NOT NULL, [TransactionNotes] [varchar] (1000) NULL, [ItemsPurchased] [varchar] (max) NOT NULL, [DocNameFull] [varchar] (500) NULL, CONSTRAINT[PK_VoucherAudit] PRIMARY KEY CLUSTERED ([Guid] ASC)WITH(PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON[PRIMARY]) ON[PRIMARY] ";
+"SET ANSI_NULLS ON SET QUOTED_IDENTIFIER ON CREATE TABLE [dbo].[VoucherAudit] ([Guid] [uniqueidentifier] NOT NULL, [Id] [bigint]  NOT NULL, [Company_Guid] [uniqueidentifier] NOT NULL, [Company_Id] [bigint]  NOT NULL, [Location_Guid] [uniqueidentifier] NOT NULL, [Location_Id] [bigint]  NOT NULL, [CreatedOn] [datetime] NOT NULL, [LastUpdate] [datetime] NOT NULL, [LastUpdateTicks] [bigint] NOT NULL, [VoucherType_Guid] [uniqueidentifier] NOT NULL, [VoucherDoc_Guid] [uniqueidentifier] NOT NULL, [Employee_Id] [bigint] NOT NULL, [Activity] [varchar] (max) NULL, [CustomerCode] [bigint] NOT NULL, [VoucherState_Guid] [uniqueidentifier] NOT NULL, [RedeemedValue] [decimal](18, 2) NOT NULL, [VoucherBarcode] [varchar] (100) NOT NULL, [VoucherNumber] [varchar] (100) NOT NULL, [ApprovingManager] [bigint] NULL, [ManagerApprovalReq] [bit] NOT NULL, [TransactionNotes] [varchar] (1000) NULL, [ItemsPurchased] [varchar] (max) NOT NULL, [DocNameFull] [varchar] (500) NULL, CONSTRAINT[PK_VoucherAudit] PRIMARY KEY CLUSTERED ([Guid] ASC)WITH(PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON[PRIMARY]) ON[PRIMARY] ";
             }
         }
 
+        /// <summary>
+        /// The values are taken as parameters named after the columns, e.g. @Guid.
+        /// </summary>
         public static string BuildInsertStatement(VoucherAudit va)
         {
-            var insertStatement = "INSERT INTO VoucherAudit ()  Values () ";
+            var insertStatement = "INSERT INTO VoucherAudit (Guid,Id,Company_Guid,Company_Id,Location_Guid,Location_Id,CreatedOn,LastUpdate,LastUpdateTicks,VoucherType_Guid,VoucherDoc_Guid,Employee_Id,Activity,CustomerCode,VoucherState_Guid,RedeemedValue,VoucherBarcode,VoucherNumber,ApprovingManager,ManagerApprovalReq,TransactionNotes,ItemsPurchased,DocNameFull)" +
+                " Values (@Guid,@Id,@Company_Guid,@Company_Id,@Location_Guid,@Location_Id,@CreatedOn,@LastUpdate,@LastUpdateTicks,@VoucherType_Guid,@VoucherDoc_Guid,@Employee_Id,@Activity,@CustomerCode,@VoucherState_Guid,@RedeemedValue,@VoucherBarcode,@VoucherNumber,@ApprovingManager,@ManagerApprovalReq,@TransactionNotes,@ItemsPurchased,@DocNameFull)";
 
             return insertStatement;
         }
@@ -133,27 +136,35 @@ namespace SelviTor
         /// </summary>
         public VoucherAudit(object[] arrayList)
         {
-            // The identity and date values parsed up to position 9 are never assigned, so Guid,
-            // Id, Company and Location keep their defaults.
             Guid.TryParse(arrayList[0]?.ToString(), out Guid guid);
+            this.Guid = guid;
 
             long.TryParse(arrayList[1]?.ToString(), out long id);
+            this.Id = id;
 
             Guid.TryParse(arrayList[2]?.ToString(), out Guid company_Guid);
+            this.Company_Guid = company_Guid;
 
             long.TryParse(arrayList[3]?.ToString(), out long company_Id);
+            this.Company_Id = company_Id;
 
             Guid.TryParse(arrayList[4]?.ToString(), out Guid location_Guid);
+            this.Location_Guid = location_Guid;
 
             long.TryParse(arrayList[5]?.ToString(), out long location_Id);
+            this.Location_Id = location_Id;
 
             Guid.TryParse(arrayList[6]?.ToString(), out Guid invGroup_Guid);
+            this.InvGroup_Guid = invGroup_Guid;
 
             long.TryParse(arrayList[7]?.ToString(), out long invGroup_Id);
+            this.InvGroup_Id = invGroup_Id;
 
             DateTime.TryParse(arrayList[8]?.ToString(), out DateTime createdOn);
+            this.CreatedOn = createdOn;
 
             DateTime.TryParse(arrayList[9]?.ToString(), out DateTime lastUpdate);
+            this.LastUpdate = lastUpdate;
 
 
             Guid.TryParse(arrayList[10]?.ToString(), out Guid voucherType_Guid); //VoucherType_Guid

@@ -1,10 +1,9 @@
 namespace SelviTor.SqlScripts.Table
 {
     /// <summary>
-    /// Visible only inside this assembly; create and drop come from ModelManagement settings, and
-    /// the select reads VOUCHERDOCS.
+    /// Create and drop come from ModelManagement settings, and the select reads VOUCHERDOCS.
     /// </summary>
-    internal class SQL_VOUCHERDOC_Scripts
+    public class SQL_VOUCHERDOC_Scripts
     {
         public static string CREATE_TABLE { get=>ModelManagement.Default.CREATE_TABLE_VOUCHERDOC;}
         public static string DROP_TABLE { get => ModelManagement.Default.DROP_TABLE_VOUCHERDOCS; }
