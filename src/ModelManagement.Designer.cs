@@ -511,7 +511,7 @@ CREATE TABLE [dbo].[SerialNumbers](
 	[Customer_Key] [varchar](100) NOT NULL,
 	[Customer_Id] [bigint] NOT NULL,
 	[ServiceObject_Id] [bigint] NOT NULL,
-	[PIVerifyDate] [datetime] NULL,
+	[PIVerifyDate] [datetime2](7) NULL,
  CONSTRAINT [PK_SerialNumbers] PRIMARY KEY CLUSTERED 
 (
 	[DocKey] ASC

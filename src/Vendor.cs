@@ -30,9 +30,6 @@ namespace SelviTor
                 return LastUpdate != null ? LastUpdate.GetValueOrDefault().Ticks : 0;
             }
         }
-        /// <summary>
-        /// Settable only from within this assembly.
-        /// </summary>
-        public string Company { get; internal set; }
+        public string Company { get; set; }
     }
 }

@@ -45,6 +45,17 @@ namespace SelviTor.Tests
         }
 
         [Fact]
+        public void MonthsPastDueCountsOnlyAfterTheDueDate()
+        {
+            var contract = Contract();
+            contract.AgreedPayoffDate = DateTime.Now.AddMonths(-3);
+            Assert.Equal(3, new LayawayDetailReport(contract, Payments, null, "Co", "Store", "WS1").MonthsPastDue);
+
+            contract.AgreedPayoffDate = DateTime.Now.AddMonths(1);
+            Assert.Equal(0, new LayawayDetailReport(contract, Payments, null, "Co", "Store", "WS1").MonthsPastDue);
+        }
+
+        [Fact]
         public void MonthDifferenceIgnoresDayAndSign()
         {
             var jan = new DateTime(2026, 1, 15);

@@ -32,7 +32,9 @@ namespace SelviTor.Tests
             Assert.Equal("20", category.CategoryCode);
             Assert.Equal("Shoes", category.Category);
 
-            Assert.Equal(31, new VendorLookup(new Vendor { Id = 31 }).VendorCode);
+            var vendor = new VendorLookup(new Vendor { Id = 31, Company = "Acme" });
+            Assert.Equal(31, vendor.VendorCode);
+            Assert.Equal("Acme", vendor.Vendor);
 
             var store = new StoreLookup(new object[] { 2L, "Downtown" });
             Assert.Equal(2, store.Id);

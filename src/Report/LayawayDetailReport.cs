@@ -72,7 +72,7 @@ namespace SelviTor.Report
             {
                 int result = GetMonthDifference(System.DateTime.Now,DueByDate);
                 
-                if (result < 0)
+                if (DueByDate < System.DateTime.Now)
                 {
                     //past due
                     _monthsPastDue = result;
