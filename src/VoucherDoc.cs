@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 
 namespace SelviTor
@@ -113,15 +114,12 @@ namespace SelviTor
                 sb.Append("'" + vd.VoucherNumber?.Replace("'", "''") + "',");
                 sb.Append("'" + vd.VoucherBarcode?.Replace("'", "''") + "',");
                 sb.Append($"{vd.EmployeeId},");
-                // The decimal is formatted with the current culture, so a culture that uses a
-                // comma as the decimal mark splits this into two values.
-                sb.Append($"{vd.ValueMax},");
+                // The decimal is formatted with the invariant culture, so its mark is always a point.
+                sb.Append($"{vd.ValueMax.ToString(CultureInfo.InvariantCulture)},");
                 sb.Append($"'{vd.VoucherState_Guid}',");
                 sb.Append($"{vd.VoucherProvider},");
                 sb.Append($"{vd.VoucherSubscriber},");
-                // This line has no null-conditional, so a null description throws, and the catch
-                // returns the text "ERROR" instead of SQL.
-                sb.Append("'" + (vd.VoucherDescription.Replace("'", "''")) + "',");
+                sb.Append("'" + (vd.VoucherDescription?.Replace("'", "''")) + "',");
                 sb.Append($"'{vd.Provider_Guid}')");
 
 
@@ -136,7 +134,7 @@ namespace SelviTor
         }
 
         /// <summary>
-        /// ModifyDate is written even when it is null, which produces an empty quoted string.
+        /// A null ModifyDate is written as NULL.
         /// </summary>
         public static string BuildUpdateStatement(VoucherDoc vd)
         {
@@ -144,9 +142,9 @@ namespace SelviTor
             {
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine("UPDATE VoucherDoc SET ");
-                sb.Append($"ModifyDate='{vd.ModifyDate}',");
+                sb.Append($"ModifyDate={(vd.ModifyDate.HasValue ? $"'{vd.ModifyDate}'" : "NULL")},");
                 sb.Append($"VoucherState_Guid='{vd.VoucherState_Guid}',");
-                sb.Append($"ValueMax={vd.ValueMax},");
+                sb.Append($"ValueMax={vd.ValueMax.ToString(CultureInfo.InvariantCulture)},");
                 sb.Append("VoucherDescription='" + vd.VoucherDescription?.Replace("'", "''") + "' ");
                 sb.Append($"WHERE Guid='{vd.Guid}'");
 

@@ -60,9 +60,8 @@ namespace SelviTor
             {
                 StringBuilder sb = new StringBuilder();
                 sb.AppendLine("UPDATE VoucherState SET ");
-                sb.Append($"ModifyDate='{vs.ModifyDate}',");
-                // A null ModifiedBy renders as nothing, which leaves "ModifiedBy=," in the SQL.
-                sb.Append($"ModifiedBy={vs.ModifiedBy},");
+                sb.Append($"ModifyDate={(vs.ModifyDate.HasValue ? $"'{vs.ModifyDate}'" : "NULL")},");
+                sb.Append($"ModifiedBy={vs.ModifiedBy?.ToString() ?? "NULL"},");
                 sb.Append("DisplayName='" + vs.DisplayName?.Replace("'", "''") + "',");
                 sb.Append($"Active={(vs.Active ? 1 : 0)} ");
                 sb.Append($"WHERE Guid='{vs.Guid}'");

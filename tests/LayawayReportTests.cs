@@ -97,6 +97,7 @@ namespace SelviTor.Tests
 
             payment.PaymentTypes = " ";
             Assert.Empty(receipt.CurrentTender);
+            Assert.Equal(107m, new LayawayPaymentReceiptRecord(Contract(), null, payment, items, customer).RemaingBalance);
         }
 
         [Fact]

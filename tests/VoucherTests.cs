@@ -37,8 +37,22 @@ namespace SelviTor.Tests
             Assert.Contains("ModifyDate,VoucherType_Guid", VoucherDoc.BuildInsertStatement(doc));
             Assert.EndsWith($"WHERE Guid='{Key}'", VoucherDoc.BuildUpdateStatement(doc));
             Assert.Equal($"DELETE FROM VoucherDoc Where Guid='{Key}'", VoucherDoc.BuildDeleteScript(doc));
+            Assert.Contains("ModifyDate=NULL,", VoucherDoc.BuildUpdateStatement(new VoucherDoc()));
             doc.VoucherDescription = null;
-            Assert.Equal("ERROR", VoucherDoc.BuildInsertStatement(doc));
+            Assert.Contains(",0,'','", VoucherDoc.BuildInsertStatement(doc));
+
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                doc.ValueMax = 12.5m;
+                Assert.Contains(",4,12.5,", Rows.OneLine(VoucherDoc.BuildInsertStatement(doc)));
+                Assert.Contains("ValueMax=12.5,", VoucherDoc.BuildUpdateStatement(doc));
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
@@ -66,6 +80,7 @@ namespace SelviTor.Tests
             Assert.Null(blank.ModifyDate);
             Assert.Null(blank.ModifiedBy);
             Assert.DoesNotContain("ModifyDate", VoucherState.BuildInsertStatement(blank));
+            Assert.Contains("ModifyDate=NULL,ModifiedBy=NULL,", VoucherState.BuildUpdateStatement(blank));
         }
 
         [Fact]

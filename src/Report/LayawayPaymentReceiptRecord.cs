@@ -315,8 +315,8 @@ namespace SelviTor.Report
         //helpers
         private decimal GetRemainingBalance(decimal total, List<LayawayPayment> payments)
         {
-            // With a null payment list the lifted subtraction gives null, so 0 is returned.
-            decimal? result = total - payments?.Sum(i => i.PaymentAmount);
+            // A null payment list counts as no payments, so the whole total remains.
+            decimal? result = total - (payments?.Sum(i => i.PaymentAmount) ?? 0);
             return result ?? 0;
         }
 
