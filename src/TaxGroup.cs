@@ -12,15 +12,13 @@ namespace SelviTor
     {
         public TaxGroup(object[] itemArray)
         {
-            long itm_tgrp_id;
             // A null or non-numeric id leaves Id at 0 rather than throwing; the same holds for
             // Company_Id below.
-            if (long.TryParse(itemArray[0]?.ToString(), out itm_tgrp_id))
-                Id = itm_tgrp_id;
+            if (long.TryParse(itemArray[0]?.ToString(), out long id))
+                Id = id;
             Name = itemArray[1]?.ToString();
-            long itm_config_code;
-            if (long.TryParse(itemArray[2]?.ToString(), out itm_config_code))
-                Company_Id = itm_config_code;
+            if (long.TryParse(itemArray[2]?.ToString(), out long company_Id))
+                Company_Id = company_Id;
         }
         public string Name { get; set; }
         public List<TaxGroupItem> TaxGroupItems { get; set; }

@@ -37,36 +37,33 @@ namespace SelviTor
         public TaxGroupItem(object[] itemArray)
         {
             TaxGroupItemRates = new List<TaxGroupItemRate>();
-            string itemCategoryTax = itemArray[2]?.ToString();
-            string departmentCategoryTax = itemArray[3]?.ToString();
+            string departmentTax = itemArray[2]?.ToString();
+            string categoryTax = itemArray[3]?.ToString();
             TaxGroupItemRate tr = null;
-            var itemRateConfig = itemCategoryTax.Split(';');
+            var departmentRateConfig = departmentTax.Split(';');
             // Each entry is parsed on its own, so one malformed entry is dropped without losing
             // the others.
-            foreach (var configTax in itemRateConfig?.ToList())
+            foreach (var configTax in departmentRateConfig)
             {
                 try
                 {
                     var configTaxArray = configTax.Split(',');
                     // Field 0 is never read; field 1 is the numeric department code, left at 0 if
                     // it doesn't parse.
-                    var itm_dept_client_code = configTaxArray[1]?.ToString();
                     tr = new TaxGroupItemRate();
-                    long itmClientCode;
-                    if (long.TryParse(itm_dept_client_code, out itmClientCode))
-                        tr.DepartmentCode = itmClientCode;
-                    tr.Department = configTaxArray[2]?.ToString();
+                    if (long.TryParse(configTaxArray[1], out long departmentCode))
+                        tr.DepartmentCode = departmentCode;
+                    tr.Department = configTaxArray[2];
                     // IsTaxed and IsExemptBelow must parse, or the whole entry is skipped.
-                    tr.IsTaxed = bool.Parse(configTaxArray[3]?.ToString());
-                    tr.IsExemptBelow = decimal.Parse(configTaxArray[4]?.ToString());
-                    tr.RateName = configTaxArray[5]?.ToString();
-                    decimal itmRateValue;
-                    if (decimal.TryParse(configTaxArray[6]?.ToString(), out itmRateValue))
-                        tr.RateValue = itmRateValue;
+                    tr.IsTaxed = bool.Parse(configTaxArray[3]);
+                    tr.IsExemptBelow = decimal.Parse(configTaxArray[4]);
+                    tr.RateName = configTaxArray[5];
+                    if (decimal.TryParse(configTaxArray[6], out decimal rateValue))
+                        tr.RateValue = rateValue;
                     // The exemption flag is read from the last field, whatever the entry's length;
                     // with exactly seven fields that is the rate value field, which fails
                     // bool.Parse and drops the entry.
-                    tr.UseExemptionOption = bool.Parse(configTaxArray?.LastOrDefault());
+                    tr.UseExemptionOption = bool.Parse(configTaxArray.LastOrDefault());
                     this.TaxGroupItemRates.Add(tr);
                 }
                 catch (Exception)
@@ -75,23 +72,21 @@ namespace SelviTor
             }
             // Category entries share the department layout, but field 1 is kept as text in
             // CategoryCode.
-            var taxRateConfig = departmentCategoryTax.Split(';');
-            foreach (var configTax in taxRateConfig?.ToList())
+            var categoryRateConfig = categoryTax.Split(';');
+            foreach (var configTax in categoryRateConfig)
             {
                 try
                 {
                     var configTaxArray = configTax.Split(',');
-                    var itm_dept_client_code = configTaxArray[1]?.ToString();
                     tr = new TaxGroupItemRate();
-                    tr.CategoryCode = itm_dept_client_code;
-                    tr.Category = configTaxArray[2]?.ToString();
-                    tr.IsTaxed = bool.Parse(configTaxArray[3]?.ToString());
-                    tr.IsExemptBelow = decimal.Parse(configTaxArray[4]?.ToString());
-                    tr.RateName = configTaxArray[5]?.ToString();
-                    decimal itmRateValue;
-                    if (decimal.TryParse(configTaxArray[6]?.ToString(), out itmRateValue))
-                        tr.RateValue = itmRateValue;
-                    tr.UseExemptionOption = bool.Parse(configTaxArray?.LastOrDefault());
+                    tr.CategoryCode = configTaxArray[1];
+                    tr.Category = configTaxArray[2];
+                    tr.IsTaxed = bool.Parse(configTaxArray[3]);
+                    tr.IsExemptBelow = decimal.Parse(configTaxArray[4]);
+                    tr.RateName = configTaxArray[5];
+                    if (decimal.TryParse(configTaxArray[6], out decimal rateValue))
+                        tr.RateValue = rateValue;
+                    tr.UseExemptionOption = bool.Parse(configTaxArray.LastOrDefault());
                     this.TaxGroupItemRates.Add(tr);
                 }
                 catch (Exception et)
