@@ -50,19 +50,19 @@ namespace SelviTor
                 Int64.TryParse(itemArray[7]?.ToString(), out Int64 invGroupId);
                 DateTime.TryParse(itemArray[8]?.ToString(), out DateTime createdOn);
                 Int64.TryParse(itemArray[9]?.ToString(), out Int64 createdBy);
-                DateTime.TryParse(itemArray[10]?.ToString(), out DateTime updateAt);
+                DateTime.TryParse(itemArray[10]?.ToString(), out DateTime lastUpdate);
                 Int64.TryParse(itemArray[11]?.ToString(), out Int64 updatedBy);
                 string invQty_Key = itemArray[12]?.ToString();
                 Int64.TryParse(itemArray[13]?.ToString(), out Int64 invQty_Id);
                 string sn = itemArray[14]?.ToString();
                 // bool.TryParse accepts only "True" or "False" text, ignoring case, so a column
                 // that holds 1 or 0 yields false.
-                bool.TryParse(itemArray[15]?.ToString(), out bool IsSold);
+                bool.TryParse(itemArray[15]?.ToString(), out bool isSold);
                 Int64.TryParse(itemArray[16]?.ToString(), out Int64 receiveDetail_Id);
                 Int64.TryParse(itemArray[17]?.ToString(), out Int64 itemNum);
                 string description = itemArray[18]?.ToString();
                 Int64.TryParse(itemArray[19]?.ToString(), out Int64 receiptDetail_Id);
-                Int64.TryParse(itemArray[20]?.ToString(), out Int64 salesOrder_Id);
+                Int64.TryParse(itemArray[20]?.ToString(), out Int64 salesOrderDetail_Id);
                 Int64.TryParse(itemArray[21]?.ToString(), out Int64 transferItemDetail_Id);
                 bool.TryParse(itemArray[22]?.ToString(), out bool inTransit);
                 Int64.TryParse(itemArray[23]?.ToString(), out Int64 receiptDetailIdReturn);
@@ -86,14 +86,14 @@ namespace SelviTor
                     InvGroup_Id = invGroupId,
                     CreatedOn = createdOn,
                     CreatedBy = createdBy,
-                    LastUpdate = updateAt,
+                    LastUpdate = lastUpdate,
                     UpdatedBy = updatedBy,
                     Customer_Key = customerKey,
                     Customer_Id = customerId,
                     Description = description,
-                    IsSold = IsSold,
+                    IsSold = isSold,
                     ReceiptDetail_Id = receiptDetail_Id,
-                    SalesOrderDetail_Id = salesOrder_Id,
+                    SalesOrderDetail_Id = salesOrderDetail_Id,
                     TransferItemDetail_Id = transferItemDetail_Id,
                     InTransit = inTransit,
                     ReceiptDetailIdReturn = receiptDetailIdReturn,

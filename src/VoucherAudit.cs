@@ -134,77 +134,77 @@ namespace SelviTor
         /// Reads a row by position: 0 to 9 are the shared identity and date columns and 10 to 23
         /// are the voucher fields.
         /// </summary>
-        public VoucherAudit(object[] arrayList)
+        public VoucherAudit(object[] itemArray)
         {
-            Guid.TryParse(arrayList[0]?.ToString(), out Guid guid);
+            Guid.TryParse(itemArray[0]?.ToString(), out Guid guid);
             this.Guid = guid;
 
-            long.TryParse(arrayList[1]?.ToString(), out long id);
+            long.TryParse(itemArray[1]?.ToString(), out long id);
             this.Id = id;
 
-            Guid.TryParse(arrayList[2]?.ToString(), out Guid company_Guid);
+            Guid.TryParse(itemArray[2]?.ToString(), out Guid company_Guid);
             this.Company_Guid = company_Guid;
 
-            long.TryParse(arrayList[3]?.ToString(), out long company_Id);
+            long.TryParse(itemArray[3]?.ToString(), out long company_Id);
             this.Company_Id = company_Id;
 
-            Guid.TryParse(arrayList[4]?.ToString(), out Guid location_Guid);
+            Guid.TryParse(itemArray[4]?.ToString(), out Guid location_Guid);
             this.Location_Guid = location_Guid;
 
-            long.TryParse(arrayList[5]?.ToString(), out long location_Id);
+            long.TryParse(itemArray[5]?.ToString(), out long location_Id);
             this.Location_Id = location_Id;
 
-            Guid.TryParse(arrayList[6]?.ToString(), out Guid invGroup_Guid);
+            Guid.TryParse(itemArray[6]?.ToString(), out Guid invGroup_Guid);
             this.InvGroup_Guid = invGroup_Guid;
 
-            long.TryParse(arrayList[7]?.ToString(), out long invGroup_Id);
+            long.TryParse(itemArray[7]?.ToString(), out long invGroup_Id);
             this.InvGroup_Id = invGroup_Id;
 
-            DateTime.TryParse(arrayList[8]?.ToString(), out DateTime createdOn);
+            DateTime.TryParse(itemArray[8]?.ToString(), out DateTime createdOn);
             this.CreatedOn = createdOn;
 
-            DateTime.TryParse(arrayList[9]?.ToString(), out DateTime lastUpdate);
+            DateTime.TryParse(itemArray[9]?.ToString(), out DateTime lastUpdate);
             this.LastUpdate = lastUpdate;
 
 
-            Guid.TryParse(arrayList[10]?.ToString(), out Guid voucherType_Guid); //VoucherType_Guid
+            Guid.TryParse(itemArray[10]?.ToString(), out Guid voucherType_Guid); //VoucherType_Guid
             this.VoucherType_Guid = voucherType_Guid;
 
-            Guid.TryParse(arrayList[11]?.ToString(), out Guid voucherDoc_Guid); //VoucherDoc_Guid
+            Guid.TryParse(itemArray[11]?.ToString(), out Guid voucherDoc_Guid); //VoucherDoc_Guid
             this.VoucherDoc_Guid = voucherDoc_Guid;
 
-            long.TryParse(arrayList[12]?.ToString(), out long employee_Id);
+            long.TryParse(itemArray[12]?.ToString(), out long employee_Id);
             this.Employee_Id = employee_Id;
 
             
-            this.Activity = arrayList[13]?.ToString();
+            this.Activity = itemArray[13]?.ToString();
 
-            long.TryParse(arrayList[14]?.ToString(), out long customerCode); //Customer
+            long.TryParse(itemArray[14]?.ToString(), out long customerCode); //Customer
             CustomerCode = customerCode;
 
-            Guid.TryParse(arrayList[15]?.ToString(), out Guid voucherState_Guid); //VoucherState
+            Guid.TryParse(itemArray[15]?.ToString(), out Guid voucherState_Guid); //VoucherState
             this.VoucherState_Guid = voucherState_Guid;
 
-            decimal.TryParse(arrayList[16]?.ToString(), out decimal redeemValue);
+            decimal.TryParse(itemArray[16]?.ToString(), out decimal redeemValue);
             this.RedeemedValue = redeemValue;
             // Positions 17, 18 and 20 are read without a null check, so a null cell in any of them
             // throws a NullReferenceException.
-            this.VoucherBarcode = arrayList[17].ToString();
-            this.VoucherNumber = arrayList[18].ToString();
+            this.VoucherBarcode = itemArray[17].ToString();
+            this.VoucherNumber = itemArray[18].ToString();
 
             // ApprovingManager is left null unless the cell parses as a long.
-            if (long.TryParse(arrayList[19]?.ToString(), out var approvingManager))
+            if (long.TryParse(itemArray[19]?.ToString(), out var approvingManager))
             {
                 this.ApprovingManager = approvingManager;
             }
 
-            bool.TryParse(arrayList[20].ToString(), out var manReq);
+            bool.TryParse(itemArray[20].ToString(), out var manReq);
             this.ManagerApprovalReq = manReq;
 
-            this.TransactionNotes = arrayList[21]?.ToString();
-            this.ItemsPurchased = arrayList[22]?.ToString();
+            this.TransactionNotes = itemArray[21]?.ToString();
+            this.ItemsPurchased = itemArray[22]?.ToString();
             // The text is stored in an object-typed property, so it holds either a string or null.
-            this.DocNameFull = arrayList[23]?.ToString();
+            this.DocNameFull = itemArray[23]?.ToString();
         }
 
 

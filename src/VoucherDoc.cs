@@ -64,8 +64,8 @@ namespace SelviTor
             decimal.TryParse(item[8]?.ToString(), out decimal valueMax);
             ValueMax = valueMax;
 
-            Guid.TryParse(item[9]?.ToString(), out Guid VoucherStateGuid);
-            VoucherState_Guid = VoucherStateGuid;
+            Guid.TryParse(item[9]?.ToString(), out Guid voucherStateGuid);
+            VoucherState_Guid = voucherStateGuid;
 
             // A NULL provider or subscriber reads as 0 rather than null.
             long.TryParse(item[10]?.ToString(), out long voucherProvider);

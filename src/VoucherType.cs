@@ -10,9 +10,9 @@ namespace SelviTor
         /// <summary>
         /// Reads a row in the column order of the VoucherTypes table, which SELECT_ALL returns.
         /// </summary>
-        public VoucherType(object[] x)
+        public VoucherType(object[] item)
         {
-            item = x;
+            this.item = item;
 
             Guid.TryParse(item[0]?.ToString(), out var guid);
             Guid = guid;

@@ -55,10 +55,10 @@ namespace SelviTor.SqlScripts.Table
         {
             // A single clock read keeps the timestamp and its tick count consistent within one
             // statement.
-            var NOW = DateTime.Now;
+            var now = DateTime.Now;
             return string.Format(QueryStrings.Default.SERIALNUMBERS_UPDATE,
                 EscapeSql(type.Location_Key), type.Location_Id, EscapeSql(type.InvGroup_Key), type.InvGroup_Id, 
-                NOW, NOW.Ticks, type.UpdatedBy,
+                now, now.Ticks, type.UpdatedBy,
                 EscapeSql(type.InvQty_Key), type.InvQty_Id, EscapeSql(type.SN), type.IsSold, type.ReceiveDetail_Id,
                 type.ItemNum, EscapeSql(type.Description), type.ReceiptDetail_Id, type.SalesOrderDetail_Id,
                 type.TransferItemDetail_Id, type.InTransit, type.ReceiptDetailIdReturn,
