@@ -2,7 +2,7 @@ using System;
 
 namespace SelviTor.Interface
 {
-    //interface for reselller models
+    //interface for reseller models
     public interface IReseller
     {
         /// <summary>

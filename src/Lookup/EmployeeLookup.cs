@@ -4,18 +4,18 @@ namespace SelviTor.Lookup
 {
     public class EmployeeLookup
     {
-        private Employee c;
+        private Employee employee;
 
-        public EmployeeLookup(Employee c)
+        public EmployeeLookup(Employee employee)
         {
-            this.c = c;
-            this.Employee_Id =c.Id;
-            FirstName = c.FirstName;
-            LastName = c.LastName;
+            this.employee = employee;
+            this.Employee_Id =employee.Id;
+            FirstName = employee.FirstName;
+            LastName = employee.LastName;
             // Same trim-and-join rule as CustomerLookup.FullName.
             FullName = FirstName?.Trim() + " " + LastName?.Trim();
-            HourlyRate = (decimal)c.HourlyPayRate;
-            IsHourly = c.IsHourly;
+            HourlyRate = (decimal)employee.HourlyPayRate;
+            IsHourly = employee.IsHourly;
 
         }
 

@@ -2,15 +2,15 @@ namespace SelviTor.Lookup
 {
     public class VendorLookup
     {
-        private Vendor d;
+        private Vendor vendor;
 
-        public VendorLookup(Vendor d)
+        public VendorLookup(Vendor vendor)
         {
-            this.d = d;
+            this.vendor = vendor;
 
-            this.Vendor = d.Company;
+            this.Vendor = vendor.Company;
             // VendorCode is the vendor Id; Vendor shows the vendor's company name.
-            this.VendorCode = d.Id;
+            this.VendorCode = vendor.Id;
 
         }
 
