@@ -98,8 +98,7 @@ namespace SelviTor.Report
         {
             get
             {
-                int result = GetMonthDifference(System.DateTime.Now, DueByDate);
-                return result;
+                return GetMonthDifference(System.DateTime.Now, DueByDate);
             }
         }
 
@@ -115,7 +114,7 @@ namespace SelviTor.Report
                 //month difference
                 return Math.Abs(monthsApart);                
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return 0;
             }

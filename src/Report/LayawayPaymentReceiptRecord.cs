@@ -17,8 +17,6 @@ namespace SelviTor.Report
         private LayawayPayment layawayPayment;
         private List<LayawayInventory> _invItems;
         private CustomerLookup customer;
-        private List<LayawayTenderLineItem> currentTenders;
-        private List<LayawayInventory> layawayInventory;
 
         public LayawayPaymentReceiptRecord(LayawayContract lc, List<LayawayPayment> plp, LayawayPayment lp, List<LayawayInventory> invItems, CustomerLookup cl)
         {
@@ -264,10 +262,8 @@ namespace SelviTor.Report
             get
             {
                 //Deserialize json tenders                
-                var result = string.IsNullOrWhiteSpace(layawayPayment?.PaymentTypes) ? new List<LayawayTenderLineItem>()
-                    : JsonConvert.DeserializeObject<List<LayawayTenderLineItem>>(layawayPayment.PaymentTypes)?.ToList();
-
-                return result;
+                return string.IsNullOrWhiteSpace(layawayPayment?.PaymentTypes) ? new List<LayawayTenderLineItem>()
+                    : JsonConvert.DeserializeObject<List<LayawayTenderLineItem>>(layawayPayment.PaymentTypes);
             }
         }
 
@@ -297,7 +293,7 @@ namespace SelviTor.Report
         /// </summary>
         public decimal RemaingBalance
         {
-            get => GetRemainingBalance(layawayContract.TotalToBeCollected, previousLayawayPayments?.ToList());
+            get => GetRemainingBalance(layawayContract.TotalToBeCollected, previousLayawayPayments);
         }
 
         /// <summary>
@@ -316,8 +312,7 @@ namespace SelviTor.Report
         private decimal GetRemainingBalance(decimal total, List<LayawayPayment> payments)
         {
             // A null payment list counts as no payments, so the whole total remains.
-            decimal? result = total - (payments?.Sum(i => i.PaymentAmount) ?? 0);
-            return result ?? 0;
+            return total - (payments?.Sum(i => i.PaymentAmount) ?? 0);
         }
 
         private static int GetRemainingMonths(DateTime agreedPayoffDate)
@@ -337,7 +332,7 @@ namespace SelviTor.Report
                 //month difference
                 return Math.Abs(monthsApart);
             }
-            catch (Exception ex)
+            catch (Exception)
             {                
                 return 0;
             }                       
