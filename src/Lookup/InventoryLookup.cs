@@ -11,9 +11,8 @@ namespace SelviTor.Lookup
         //static makeshift lookup to new model
         public static string SELECT_BY_COMPANYCODE(long company_Id)
         {
-            var result = "Select ItemNum,Sku,Description,Cost,Price,PriceLevel1,PriceLevel2, PriceLevel3, PriceLevel4,PriceLevel5," +
+            return "Select ItemNum,Sku,Description,Cost,Price,PriceLevel1,PriceLevel2, PriceLevel3, PriceLevel4,PriceLevel5," +
                 $"VendorCode,DepartmentCode,CategoryCode,Attribute,Attribute2,Size,ImageUrl  from Inventory Where Company_Id={company_Id}";
-            return result;
         }
         public static string SELECT_BY_COMPANYCODE_AND_ITEMNUM(long company_Id,long itemNum)
         {
